@@ -231,7 +231,7 @@ namespace K8061.Tests
 		// Analog and PWM outputs
 
 		[Fact]
-		public void ADaBarSetsItsChannel()
+		public void MovingADABarSetsItsChannel()
 		{
 			Click(form.Connect);
 			form.scrDA[2].Value = -100;
