@@ -168,23 +168,18 @@ namespace K8061.Tests
 			Assert.Equal("USB Connected", form.lblUSB.Text);
 			Assert.Equal(Color.FromArgb(0, 128, 0).ToArgb(), form.lblUSB.ForeColor.ToArgb());
 			AssertBoxes(form.chkInput, 0x24);
+			// Each input bit is decoded to its own box, checked and cleared.
+			foreach (int bits in new[] { 0xA5, 0x5A }) {
+				OutputAllDigital(0, bits);
+				Tick(form.ScanTimer);
+				AssertBoxes(form.chkInput, bits);
+			}
 			for (short index = 0; index <= 7; index++) {
 				int expected = index == 4 ? 204 : 0;
 				Assert.Equal(expected.ToString(), form.lblValueAD[index].Text);
 				Assert.Equal(-expected, form.scrAD[index].Value);
 			}
 			Assert.True(form.ScanTimer.Enabled);
-		}
-
-		[Fact]
-		public void PollingDecodesEachInputBitToItsBox()
-		{
-			Click(form.Connect);
-			foreach (int bits in new[] { 0xA5, 0x5A }) {
-				OutputAllDigital(0, bits);
-				Tick(form.ScanTimer);
-				AssertBoxes(form.chkInput, bits);
-			}
 		}
 
 		[Fact]
