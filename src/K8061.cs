@@ -1010,11 +1010,11 @@ namespace K8061
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set {
 				if (_optCard != null) {
-					_optCard.Click -= optCard_Click;
+					_optCard.CheckedChanged -= optCard_Click;
 				}
 				_optCard = value;
 				if (_optCard != null) {
-					_optCard.Click += optCard_Click;
+					_optCard.CheckedChanged += optCard_Click;
 				}
 			}
 		}
@@ -2830,7 +2830,7 @@ namespace K8061
 		private void optCard_Click(System.Object sender, System.EventArgs e)
 		{
 			// The button's Checked state is read through late binding. Only the button being
-			// checked changes intCardNumber, and clicks that uncheck are ignored.
+			// checked changes intCardNumber, and the button being unchecked is ignored.
 			if (Conversions.ToBoolean(NewLateBinding.LateGet(sender, null, "Checked", new object[] { }, null, null, null)))
 			{
 				short Index = this.optCard.GetIndex((System.Windows.Forms.RadioButton) sender);

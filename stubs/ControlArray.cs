@@ -79,7 +79,7 @@ namespace Microsoft.VisualBasic.Compatibility.VB6
 	public class RadioButtonArray : BaseControlArray<RadioButton>
 	{
 		// Raised whenever a button is checked or unchecked, from code too.
-		public event EventHandler Click;
+		public event EventHandler CheckedChanged;
 
 		public RadioButtonArray(IContainer Container) : base(Container)
 		{
@@ -87,7 +87,7 @@ namespace Microsoft.VisualBasic.Compatibility.VB6
 
 		protected override void HookUpControl(RadioButton Control)
 		{
-			Control.CheckedChanged += (sender, e) => Click?.Invoke(sender, e);
+			Control.CheckedChanged += (sender, e) => CheckedChanged?.Invoke(sender, e);
 		}
 	}
 
