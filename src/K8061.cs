@@ -82,18 +82,18 @@ namespace K8061
 				__ENCList.Add(new WeakReference(this));
 			}
 			InitializeComponent();
-			Form_Initialize_Renamed();
+			Form_Initialize();
 		}
 
 		//Form overrides dispose to clean up the component list.
 		[DebuggerNonUserCode()]
 		protected override void Dispose(bool Disposing)
 		{
-			// Form_Terminate_Renamed runs only on an explicit dispose, and at most once, so
+			// Form_Terminate runs only on an explicit dispose, and at most once, so
 			// CloseDevices is not called twice.
 			if (Disposing) {
 				if (!terminated) {
-					Form_Terminate_Renamed();
+					Form_Terminate();
 					terminated = true;
 				}
 				if ((components != null)) components.Dispose();
@@ -2537,7 +2537,7 @@ namespace K8061
 
 
 		//Form Initialization
-		private void Form_Initialize_Renamed()
+		private void Form_Initialize()
 		{
 			// Per-box digital writes are enabled at startup.
 			bDoNothing = false;
@@ -2545,7 +2545,7 @@ namespace K8061
 			shtCount = 7;
 		}
 
-		private void Form_Terminate_Renamed()
+		private void Form_Terminate()
 		{
 			// All devices are closed when the form is disposed. The terminated flag in Dispose
 			// ensures this runs only once.
