@@ -2557,15 +2557,13 @@ namespace K8061
 		{
 			ClearAllAnalog(intCardNumber);
 			int intIndex = 0;
-			int VBA;
 			do {
 				// Setting Value to 0 raises scrDA_ValueChanged, which writes 0 to each channel
 				// again after ClearAllAnalog.
 				scrDA[checked((short) intIndex)].Value = 0;
 				lblValueDA[checked((short) intIndex)].Text = Conversions.ToString(0);
 				intIndex = checked(intIndex + 1);
-				VBA = intIndex;
-			} while (VBA <= 7);
+			} while (intIndex <= 7);
 		}
 
 		//Version info button
@@ -2577,20 +2575,17 @@ namespace K8061
 			ReadVersion(intCardNumber, ref Buffer[0]);
 			lblVersion.Text = "";
 			int intIndex = 0;
-			int VBA;
 			do {
 				// Each int is treated as one character code and appended in order.
 				lblVersion.Text = lblVersion.Text + Conversions.ToString(Strings.Chr(Buffer[intIndex]));
 				intIndex = checked(intIndex + 1);
-				VBA = intIndex;
-			} while (VBA <= 49);
+			} while (intIndex <= 49);
 		}
 
 		//K8061 Open connection
 		private void Connect_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			int Found = 0;
-			Found = OpenDevice();
+			int Found = OpenDevice();
 			// OpenDevice returns the card number 0..7 on success, -2 when no card is found, and -1
 			// when all cards are already open. Any other value falls through the switch and leaves
 			// the UI unchanged.
@@ -2634,7 +2629,6 @@ namespace K8061
 		{
 			SetAllAnalog(intCardNumber);
 			int intIndex = 0;
-			int VBA;
 			do {
 				// Set All Analog puts every DA bar at its top, -255, and labels it 255, to match
 				// the hardware after SetAllAnalog. Setting Value raises scrDA_ValueChanged, which
@@ -2642,8 +2636,7 @@ namespace K8061
 				scrDA[checked((short) intIndex)].Value = -255;
 				lblValueDA[checked((short) intIndex)].Text = Conversions.ToString(255);
 				intIndex = checked(intIndex + 1);
-				VBA = intIndex;
-			} while (VBA <= 7);
+			} while (intIndex <= 7);
 		}
 
 		//++++++++++++++++++++++++++++++++++++++++++
@@ -2658,12 +2651,10 @@ namespace K8061
 			// writes.
 			bDoNothing = true;
 			int intIndex = 0;
-			int VBA;
 			do {
 				chkOutput[checked((short) intIndex)].CheckState = System.Windows.Forms.CheckState.Checked;
 				intIndex = checked(intIndex + 1);
-				VBA = intIndex;
-			} while (VBA <= 7);
+			} while (intIndex <= 7);
 			bDoNothing = false;
 			SetAllDigital(intCardNumber);
 		}
@@ -2675,12 +2666,10 @@ namespace K8061
 			// then sends one write.
 			bDoNothing = true;
 			int intIndex = 0;
-			int VBA;
 			do {
 				chkOutput[checked((short) intIndex)].CheckState = System.Windows.Forms.CheckState.Unchecked;
 				intIndex = checked(intIndex + 1);
-				VBA = intIndex;
-			} while (VBA <= 7);
+			} while (intIndex <= 7);
 			bDoNothing = false;
 			ClearAllDigital(intCardNumber);
 		}
@@ -2695,7 +2684,6 @@ namespace K8061
 			int[] Data = new int[8];
 			int IntValue = 0;
 			int intIndex = 0;
-			bool bClamp;
 
 			if (PowerGood(intCardNumber))
 			{
@@ -2740,23 +2728,19 @@ namespace K8061
 			// input, starting at the address of the first element.
 			ReadAllAnalog(intCardNumber, ref Data[0]);
 			intIndex = 0;
-			int VBA;
 			do {
 				// Analog readings are clamped to 0..1023 before use, because the scroll bars only
 				// accept -1023..0 and an out-of-range Value would throw
 				// ArgumentOutOfRangeException and stop the poll.
-				bClamp = Data[intIndex] < 0;
-				if (bClamp)
+				if (Data[intIndex] < 0)
 					Data[intIndex] = 0;
-				bClamp = Data[intIndex] > 1023;
-				if (bClamp)
+				if (Data[intIndex] > 1023)
 					Data[intIndex] = 1023;
 				// Analog inputs
 				scrAD[checked((short) (intIndex))].Value = checked(0 - Data[intIndex]);
 				lblValueAD[checked((short) (intIndex))].Text = Conversions.ToString(Data[intIndex]);
 				intIndex = checked(intIndex + 1);
-				VBA = intIndex;
-			} while (VBA <= 7);
+			} while (intIndex <= 7);
 			ScanTimer.Enabled = true;
 		}
 
@@ -2784,7 +2768,6 @@ namespace K8061
 		//Checkbox click
 		private void chkOutput_Click(System.Object sender, System.EventArgs e)
 		{
-			short Index = this.chkOutput.GetIndex((System.Windows.Forms.CheckBox) sender);
 			// Digital Outputs
 			int intIndex;
 			int intValue = 0;
