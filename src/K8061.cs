@@ -2716,13 +2716,13 @@ namespace K8061
 			// Each bit is isolated and divided by its weight to give 0 or 1, which maps onto
 			// CheckState.Unchecked or Checked. For example, IntValue 0x24 sets inputs 2 and 5:
 			// (0x24 & 4) / 4 = 1 and (0x24 & 32) / 32 = 1.
-			chkInput[1].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round(unchecked((short)(IntValue & 2)) / 2.0)));
-			chkInput[2].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round(unchecked((short)(IntValue & 4)) / 4.0)));
-			chkInput[3].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round(unchecked((short)(IntValue & 8)) / 8.0)));
-			chkInput[4].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round(unchecked((short)(IntValue & 16)) / 16.0)));
-			chkInput[5].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round(unchecked((short)(IntValue & 32)) / 32.0)));
-			chkInput[6].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round(unchecked((short)(IntValue & 64)) / 64.0)));
-			chkInput[7].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round(unchecked((short)(IntValue & 128)) / 128.0)));
+			chkInput[1].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round((IntValue & 2) / 2.0)));
+			chkInput[2].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round((IntValue & 4) / 4.0)));
+			chkInput[3].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round((IntValue & 8) / 8.0)));
+			chkInput[4].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round((IntValue & 16) / 16.0)));
+			chkInput[5].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round((IntValue & 32) / 32.0)));
+			chkInput[6].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round((IntValue & 64) / 64.0)));
+			chkInput[7].CheckState = checked((System.Windows.Forms.CheckState)(Math.Round((IntValue & 128) / 128.0)));
 			
 			// Data must hold at least eight ints, because the DLL fills one value per analog
 			// input, starting at the address of the first element.
@@ -2776,7 +2776,7 @@ namespace K8061
 				{
 					// This builds the output byte from the eight check boxes, with box i as bit i.
 					// For example, boxes 0 and 3 checked give 1 + 8 = 9.
-					intValue = (int) Math.Round(intValue + (int) chkOutput[(short) intIndex].CheckState * Math.Pow(2.0, (double) intIndex));
+					intValue = (int) Math.Round(intValue + (int) chkOutput[(short) intIndex].CheckState * Math.Pow(2.0, intIndex));
 				}
 				// Set/Clear All raises bDoNothing while it ticks every box, so eight separate
 				// OutputAllDigital calls are not sent. The matching bulk DLL call is made once
@@ -2797,7 +2797,7 @@ namespace K8061
 				// DLL channel numbers are 1-based while the control indices are 0-based, so index
 				// 0 drives channel 1. The negated value gives 0..255, since the scroll bar spans
 				// -255..0.
-				OutputAnalogChannel(intCardNumber, (short) (Index + 1), 0 - scrDA[Index].Value);
+				OutputAnalogChannel(intCardNumber, Index + 1, 0 - scrDA[Index].Value);
 			}
 		}
 
@@ -2812,9 +2812,9 @@ namespace K8061
 		//Radiobuttons
 		private void optCard_Click(System.Object sender, System.EventArgs e)
 		{
-			// The button's Checked state is read through late binding. Only the button being
-			// checked changes intCardNumber, and the button being unchecked is ignored.
-			if (Conversions.ToBoolean(NewLateBinding.LateGet(sender, null, "Checked", new object[] { }, null, null, null)))
+			// Only the button being checked changes intCardNumber, and the button being unchecked is
+			// ignored.
+			if (((System.Windows.Forms.RadioButton) sender).Checked)
 			{
 				short Index = this.optCard.GetIndex((System.Windows.Forms.RadioButton) sender);
 				// intCardNumber is the card every DLL call in this form targets. It stays 0 until
